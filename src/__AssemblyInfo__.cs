@@ -1,0 +1,3 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion("20.0.7.24386")]

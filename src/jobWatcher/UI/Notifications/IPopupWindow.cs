@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace jobWatcher.UI.Notifications
+{
+    public interface IPopupWindow
+    {
+        /// <summary>
+        /// Null means the pop-up does not expire.
+        /// </summary>
+        DateTimeOffset? ExpirationTime { get; set; }
+        void Show();
+    }
+}

@@ -1,0 +1,11 @@
+using System.Security.Cryptography;
+
+namespace jobWatcher.UI
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public static class StreamExtensions
+    {
+    }
+}
