@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace jobWatcher.UI.Notifications
 {
@@ -11,5 +13,13 @@ namespace jobWatcher.UI.Notifications
         protected abstract string GeneralMessage { get; }
 
         private IEnumerable<IVaultJobVm> _jobs;
+
+        protected JobsToastNotificationUiBase(IEnumerable<IVaultJobVm> jobs)
+        {
+            _jobs = jobs;
+        }
+
+        protected override IEnumerable<string> Text =>
+            new[] { GeneralMessage, DetailedMessage, string.Join(Environment.NewLine, _jobs.Select(j => j.Description)) };
     }
 }

@@ -17,5 +17,26 @@ namespace jobWatcher.UI.Notifications
         /// Kept here so the expiry can be held beside the wrapped notification.
         /// </summary>
         private DateTimeOffset? _expirationTime;
+
+        public ToastNotificationMessage(IToastNotification notification, IToastNotifier notifier)
+        {
+            Notification = notification;
+            _notifier = notifier;
+        }
+
+        public DateTimeOffset? ExpirationTime
+        {
+            get { return _expirationTime; }
+            set
+            {
+                _expirationTime = value;
+                Notification.ExpirationTime = value;
+            }
+        }
+
+        public void Show()
+        {
+            _notifier.Show(Notification);
+        }
     }
 }

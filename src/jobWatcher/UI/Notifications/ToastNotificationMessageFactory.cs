@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using System.Xml;
 using jobWatcher.UI.Notifications.Internal;
 using Microsoft.Toolkit.Uwp.Notifications;
 
@@ -10,5 +11,17 @@ namespace jobWatcher.UI.Notifications
     public class ToastNotificationMessageFactory : IToastNotificationMessageFactory
     {
         private readonly IToastNotificationManager _manager;
+
+        private const string ApplicationId = "jobWatcher";
+
+        public ToastNotificationMessageFactory(IToastNotificationManager manager)
+        {
+            _manager = manager;
+        }
+
+        public IPopupWindow Create(XmlDocument ui)
+        {
+            return new ToastNotificationMessage(new Internal.ToastNotification(ui), _manager.CreateToastNotifier(ApplicationId));
+        }
     }
 }

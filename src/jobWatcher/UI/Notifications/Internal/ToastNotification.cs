@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics.CodeAnalysis;
 
 namespace jobWatcher.UI.Notifications.Internal
@@ -9,5 +10,20 @@ namespace jobWatcher.UI.Notifications.Internal
     public class ToastNotification : IToastNotification
     {
         private readonly Windows.UI.Notifications.ToastNotification _base;
+
+        public ToastNotification(System.Xml.XmlDocument ui)
+        {
+            var content = new Windows.Data.Xml.Dom.XmlDocument();
+            content.LoadXml(ui.InnerXml);
+            _base = new Windows.UI.Notifications.ToastNotification(content);
+        }
+
+        internal Windows.UI.Notifications.ToastNotification Base => _base;
+
+        public DateTimeOffset? ExpirationTime
+        {
+            get { return _base.ExpirationTime; }
+            set { _base.ExpirationTime = value; }
+        }
     }
 }

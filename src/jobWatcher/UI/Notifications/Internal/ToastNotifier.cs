@@ -9,5 +9,15 @@ namespace jobWatcher.UI.Notifications.Internal
     public class ToastNotifier : IToastNotifier
     {
         private readonly Windows.UI.Notifications.ToastNotifier _notifier;
+
+        public ToastNotifier(Windows.UI.Notifications.ToastNotifier notifier)
+        {
+            _notifier = notifier;
+        }
+
+        public void Show(IToastNotification notification)
+        {
+            _notifier.Show(((ToastNotification)notification).Base);
+        }
     }
 }
