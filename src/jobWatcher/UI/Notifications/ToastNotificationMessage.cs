@@ -1,6 +1,5 @@
 using jobWatcher.UI.Notifications.Internal;
 using System;
-using System.Runtime.CompilerServices;
 
 namespace jobWatcher.UI.Notifications
 {

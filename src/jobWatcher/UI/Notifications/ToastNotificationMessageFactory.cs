@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using System.Xml;
 using jobWatcher.UI.Notifications.Internal;
 using Microsoft.Toolkit.Uwp.Notifications;
