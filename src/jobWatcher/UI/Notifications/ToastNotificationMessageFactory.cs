@@ -20,7 +20,7 @@ namespace jobWatcher.UI.Notifications
 
         public IPopupWindow Create(XmlDocument ui)
         {
-            return new ToastNotificationMessage(new Internal.ToastNotification(ui), _manager.CreateToastNotifier(ApplicationId));
+            return new ToastNotificationMessage(new ToastNotification(ui), _manager.CreateToastNotifier(ApplicationId));
         }
     }
 }
